@@ -1,0 +1,18 @@
+using System;
+
+using System.ServiceModel.Channels;
+
+namespace ONVIF_WSLIB
+{
+    public class BinaryDataSendedEventArgs : EventArgs
+    {
+        private byte[] _data;
+        public byte[] Data { get { return _data; } }
+
+        public BinaryDataSendedEventArgs(byte[] data)
+        {
+            _data = new byte[data.Length];
+            Array.Copy(data, _data, data.Length);
+        }
+    }
+}
