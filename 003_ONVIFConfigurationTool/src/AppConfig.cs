@@ -27,6 +27,7 @@ namespace ONVIFConfigurationTool
         private int _SendTimeoutSec = 10;
         private int _CloseTimeoutSec = 3;
         private int _AuthenticationMethod = 1;
+        private string _probeAddress = string.Empty;
 
         /// <summary>
         /// 言語番号です。
@@ -138,6 +139,16 @@ namespace ONVIFConfigurationTool
         {
             get { return _AuthenticationMethod; }
             set { _AuthenticationMethod = value; }
+        }
+
+        /// <summary>
+        /// プローブの送信先アドレスです。
+        /// 空の場合はWS-Discoveryのマルチキャストアドレスへ送信します。
+        /// </summary>
+        public string ProbeAddress
+        {
+            get { return _probeAddress; }
+            set { _probeAddress = value; }
         }
     }
     #endregion

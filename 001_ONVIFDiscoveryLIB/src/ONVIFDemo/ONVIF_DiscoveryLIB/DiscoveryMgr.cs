@@ -23,6 +23,11 @@ namespace ONVIF.Discovery
             }
         }
 
+        /// <summary>
+        /// プローブの送信先アドレス（未設定時はマルチキャストアドレス）
+        /// </summary>
+        public string ProbeAddress { get; set; }
+
         Queue<DiscoveryMSG> _msgque = null;
         AutoResetEvent _autoEvent = null;
 
@@ -190,6 +195,10 @@ namespace ONVIF.Discovery
                 else
                 {
                     multicastIPAddress = @"ff02::c";
+                }
+                if (string.IsNullOrEmpty(ProbeAddress) == false)
+                {
+                    multicastIPAddress = ProbeAddress;
                 }
 
                 // あて先ポート

@@ -65,6 +65,7 @@ namespace ONVIFConfigurationTool
 			this.InitNIC();
 
 			this._discoveryMgr = new DiscoveryMgr();
+			this._discoveryMgr.ProbeAddress = GlobalSettings.AppConfig.ProbeAddress;
 			this._discoveryMgr.getProbeMatchEvent += new getProbeMatchEventHandler(this.discoveryMgr_getProbeMatchEvent);
 			this._PMdic		 = new Dictionary<string, ProbeMatchInfo>();
 			this._Devicedic	 = new Dictionary<string, DeviceInfo>();
