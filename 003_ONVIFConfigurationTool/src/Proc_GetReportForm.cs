@@ -599,7 +599,7 @@ namespace ONVIFConfigurationTool
                 {
                     try
                     {
-                        _report.EndpointReference = clientDevice.GetEndpointReference(ref xelems);
+                        _report.EndpointReference = clientDevice.GetEndpointReference(out xelems);
 
                         // event 20
                         OnWSProcEvent(calcount++);

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ONVIF.ONVIF_Schema.TopLevelContainer;
 using ONVIF.MediaService;
 using ONVIF.ONVIF_Schema;
 

@@ -206,7 +206,6 @@ namespace ONVIF_WSLIB.Spec.HTTPDigest
         /// </summary>
         public void SetRequestInformation(HTTPDigestResponseHeader responseheader, string uri)
         {
-            if (!_isDebug)
             {
                 _uri = uri;
                 if (_username == null)
@@ -220,11 +219,11 @@ namespace ONVIF_WSLIB.Spec.HTTPDigest
                 _authschema = responseheader.AuthSchema;
                 _realm = responseheader.Realm;
                 _nonce = responseheader.Nonce;
-                _qop = responseheader.QopOptions;
+                _qop = responseheader.QopOptions == null ? null : "auth"; //qop=authのみ対応
                 _algorithm = responseheader.Algorithm;
                 _opaque = responseheader.Opaque;
                 _nc = _nccount.ToString("d8");
-                _cnonce = CreateNonceString();
+                if (!_isDebug || _cnonce == null) _cnonce = CreateNonceString(); //IsDebug: 設定済のCNonceを使う
                 _response = CreateResponseString();
             }
         }
@@ -365,6 +364,10 @@ namespace ONVIF_WSLIB.Spec.HTTPDigest
                 if (_response != null)
                 {
                     sb.Append(", response=\"" + _response + "\"");
+                }
+                if (_opaque != null)
+                {
+                    sb.Append(", opaque=\"" + _opaque + "\"");
                 }
             }
             //ﾘｸｴｽﾄで使用した後は、カウンタをカウントアップ

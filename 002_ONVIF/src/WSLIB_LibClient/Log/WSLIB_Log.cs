@@ -43,7 +43,7 @@ namespace ONVIF_WSLIB
             //-------------------------------------------------
         static WSLIB_Log()
         {
-            string currenttime = DateTime.Now.ToString("yyyy_MM_dd@HH時mm分ss秒");
+            string currenttime = System.DateTime.Now.ToString("yyyy_MM_dd@HH時mm分ss秒");
             string appdir = System.Windows.Forms.Application.StartupPath;
             string logdir = Path.Combine(appdir, WSLIB_LogSettings.LogDir);
             _outputDir = Path.Combine(logdir, currenttime);
@@ -129,7 +129,7 @@ namespace ONVIF_WSLIB
         {
             if (_logsettings != null && ex != null)
             {
-                if (_logsettings.IsOutputRecieve)
+                if (_logsettings.IsOutoutException)
                 {
 
                     ulong currentcount = 0;
@@ -182,7 +182,7 @@ namespace ONVIF_WSLIB
         {
             if (_logsettings != null && ex != null)
             {
-                if (_logsettings.IsOutputRecieve)
+                if (_logsettings.IsOutoutException)
                 {
 
                     ulong currentcount = 0;
@@ -228,7 +228,7 @@ namespace ONVIF_WSLIB
                             string outputfilepath = Path.Combine(_outputDir, _logsettings.LogFileName);
                             using (StreamWriter sw = new StreamWriter(outputfilepath, true, System.Text.Encoding.UTF8))
                             {
-                                sw.WriteLine(DateTime.Now.ToString("[yyyy:MM:dd HH:mm:ss] ") + logmsg);
+                                sw.WriteLine(System.DateTime.Now.ToString("[yyyy:MM:dd HH:mm:ss] ") + logmsg);
                             }
                         }
                         catch
@@ -279,5 +279,31 @@ namespace ONVIF_WSLIB
         }
 
 
+    }
+
+    public static class WSLIB_Debug
+    {
+        //-------------------------------------------------
+        // SOAPデータをログ出力用に整形(XMLでなければそのまま)
+        //-------------------------------------------------
+        public static string ConvertToSOAPFormatData(byte[] data)
+        {
+            string text = Encoding.UTF8.GetString(data);
+            try
+            {
+                System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+                doc.LoadXml(text);
+                StringBuilder sb = new StringBuilder();
+                using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(sb, new System.Xml.XmlWriterSettings() { Indent = true, OmitXmlDeclaration = true }))
+                {
+                    doc.Save(writer);
+                }
+                return sb.ToString();
+            }
+            catch (System.Xml.XmlException)
+            {
+                return text;
+            }
+        }
     }
 }

@@ -6,14 +6,7 @@ using System.Xml.XPath;
 using ONVIF.ONVIF_Schema;
 using ONVIFConfigurationTool.Common;
 using Microsoft.Win32;
-using ONVIF.Device;
-using ONVIF.Device.ONVIF_Service;
-using ONVIF.Media;
-using ONVIF.Media.ONVIF_Service;
-using ONVIF.Ptz;
-using ONVIF.Ptz.ONVIF_Service;
 using ONVIF.Discovery;
-using ONVIF.Discovery.ONVIF_Service;
 
 namespace ONVIFConfigurationTool
 {
@@ -945,7 +938,7 @@ namespace ONVIFConfigurationTool
                 //ウインドウログ
                 try
                 {
-                    DateTime dt = DateTime.Now;
+                    System.DateTime dt = System.DateTime.Now;
                     string prefix = dt.ToString("[yyyy/MM/dd HH:mm:ss.fff]");
                     richTextBox_Log.AppendText(prefix + logmsg + Environment.NewLine);
                 }

@@ -15,4 +15,21 @@ namespace ONVIF_WSLIB
             Array.Copy(data, _data, data.Length);
         }
     }
+
+    public class BinaryDataRecievedEventArgs : EventArgs
+    {
+        private byte[] _data;
+        public byte[] Data { get { return _data; } }
+
+        public BinaryDataRecievedEventArgs(byte[] data)
+        {
+            _data = new byte[data.Length];
+            Array.Copy(data, _data, data.Length);
+        }
+    }
+
+    public class NVC_SOAPRecievedEventArgs : EventArgs { }
+    public class NVC_SOAPSendedEventArgs : EventArgs { }
+    public class NVT_SOAPRecievedEventArgs : EventArgs { }
+    public class NVT_SOAPSendedEventArgs : EventArgs { }
 }

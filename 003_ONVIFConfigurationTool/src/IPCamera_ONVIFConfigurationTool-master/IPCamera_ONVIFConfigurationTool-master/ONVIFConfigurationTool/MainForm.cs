@@ -34,7 +34,7 @@ namespace ONVIFConfigurationTool
 				}
 				else
 				{
-					binding.SecurityMode |= ONVIF_SecurityMode.WS;
+					binding.SecurityMode |= ONVIF_SecurityMode.WSSecurity;
 					binding.WSSecurityInfomation.TokenType = WSSecurityTokenType.UsernameToken;
 					binding.WSSecurityInfomation.UsernameToken = new WSUsernameToken(authuser, authpw);
 				}
@@ -42,7 +42,8 @@ namespace ONVIFConfigurationTool
 
 			if (deviceinfo != null && deviceinfo.IsHTTPS)
 			{
-				binding.SecurityMode |= ONVIF_SecurityMode.TLSv10;
+				binding.SecurityMode |= ONVIF_SecurityMode.TLS;
+				binding.TLSMode = ONVIF_TLSMode.TLS1_0;
 			}
 
 			binding.OpenTimeout		= new TimeSpan(0, 0, GlobalSettings.AppConfig.OpenTimeoutSec);
@@ -227,8 +228,8 @@ namespace ONVIFConfigurationTool
 		{
 			try
 			{
-				NetworkInterface[] niclist = NetworkInterface.GetAllNetworkInterfaces();
-				foreach (NetworkInterface tempnic in niclist)
+				System.Net.NetworkInformation.NetworkInterface[] niclist = System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces();
+				foreach (System.Net.NetworkInformation.NetworkInterface tempnic in niclist)
 				{
 					if (tempnic.NetworkInterfaceType != NetworkInterfaceType.Loopback &&
 						tempnic.OperationalStatus == OperationalStatus.Up)

@@ -8,7 +8,7 @@ using DeviceIO = ONVIF.DeviceService.DeviceClient;
 using ONVIF.MediaService;
 using MediaIO = ONVIF.MediaService.MediaClient;
 using ONVIF.ImagingService;
-using ImagingIO = ONVIF.ImagingService.ImagingClient;
+using ImagingIO = ONVIF.ImagingService.ImagingPortClient;
 using ONVIF.PTZ;
 using PTZIO = ONVIF.PTZ.PTZClient;
 using ONVIF.EventService;

@@ -96,12 +96,12 @@ namespace ONVIF_WSLIB.Spec.HTTPDigest
             return tmpmessage;
         }
 
-		private bool ChcAuthEx(System.ServiceModel.Security.MessageSecurityException secex)
+		private bool ChcAuthEx(System.Exception secex)
 		{
 			bool ret = false;
-			if (secex.InnerException != null && secex.InnerException.GetType() == typeof(System.Net.WebException))
+			System.Net.WebException webex = secex as System.Net.WebException ?? secex.InnerException as System.Net.WebException; // Mono: WebException そのもの
+			if (webex != null)
 			{
-				System.Net.WebException webex = secex.InnerException as System.Net.WebException;
 				if (webex.Response != null && webex.Response.GetType() == typeof(System.Net.HttpWebResponse))
 				{
 					System.Net.HttpWebResponse hres = webex.Response as System.Net.HttpWebResponse;
@@ -138,7 +138,7 @@ namespace ONVIF_WSLIB.Spec.HTTPDigest
                     tmpmessage = AuthRequest(AuthenticateHeader, newmessage, timeout);
                 }
             }
-            catch (System.ServiceModel.Security.MessageSecurityException mss)
+            catch (System.Exception mss) when (mss is System.ServiceModel.Security.MessageSecurityException || ChcAuthEx(mss))
             {
 				_digestinfo.Request.NCCount = 0;
                 WSLIB_Log.WriteExceptionData(mss);
@@ -146,7 +146,7 @@ namespace ONVIF_WSLIB.Spec.HTTPDigest
 				if (ChcAuthEx(mss))
 				{
 					_digestinfo.Request.NCCount++;
-					System.Net.WebException wex = mss.InnerException as System.Net.WebException;
+					System.Net.WebException wex = mss as System.Net.WebException ?? mss.InnerException as System.Net.WebException;
 					System.Net.HttpWebResponse hw = wex.Response as System.Net.HttpWebResponse;
 					// 認証情報内のHeader Key取得
 					string challenge = hw.Headers[System.Net.HttpResponseHeader.WwwAuthenticate];
@@ -160,7 +160,7 @@ namespace ONVIF_WSLIB.Spec.HTTPDigest
 								newmessage = messagebuffer.CreateMessage();
 								tmpmessage = AuthRequest(AuthenticateHeader, newmessage, timeout);
 							}
-							catch (System.ServiceModel.Security.MessageSecurityException mss2)
+							catch (System.Exception mss2) when (mss2 is System.ServiceModel.Security.MessageSecurityException || ChcAuthEx(mss2))
 							{
 								mss = mss2;
 							}

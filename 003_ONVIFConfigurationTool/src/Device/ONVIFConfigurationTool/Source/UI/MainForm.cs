@@ -8,11 +8,7 @@ using System.Net.NetworkInformation;
 using System.Runtime.Serialization.Json;
 
 using ONVIF;
-using ONVIF.Device;
-using ONVIF.Common;
 using ONVIF.Discovery;
-using ONVIF.Imaging;
-using ONVIF.Media2;
 
 namespace ONVIFConfigurationTool 
 {
@@ -39,10 +35,10 @@ namespace ONVIFConfigurationTool
         private uint _manualDeviceNum;
         private DeviceListItem _cachedDeviceListItem;
         private uint _deviceno = 0;
-        private ProgressBarUpdateMarqueeEventHandler _progressBarUpdateMarqueeHandler;
-        private SnapShotImageUpdatedEventHandler _snapShotImageUpdatedHandler;
-        private LogEventHandler _logHandler;
-        private UpdateSnapshotAndStreamURIEventHandler _updateSnapshotAndStreamURIHandler;
+        private ProgressBarUpdateMarqueeEventHandler aw;
+        private SnapShotImageUpdatedEventHandler ax;
+        private LogEventHandler ay;
+        private UpdateSnapshotAndStreamURIEventHandler az;
         #endregion
     }
 }
