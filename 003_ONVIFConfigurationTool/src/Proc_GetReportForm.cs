@@ -1096,7 +1096,7 @@ namespace ONVIFConfigurationTool
                 try
                 {
                     System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(typeof(ReportInfo));
-                    using (System.IO.FileStream fileStream = new System.IO.FileStream(_reportfilename, System.IO.FileMode.CreateNew))
+                    using (System.IO.FileStream fileStream = new System.IO.FileStream(_reportfilename, System.IO.FileMode.Create))
                     {
                         xs.Serialize(fileStream, _report);
                         fileStream.Close();

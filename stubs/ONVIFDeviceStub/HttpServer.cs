@@ -136,6 +136,11 @@ namespace ONVIFDeviceStub
             if (operation == null)
                 return Reply(context, null, null, new Fault(true, "Not a SOAP 1.2 message", "ter:WellFormed"));
             Match subscription = Regex.Match(context.Request.Url.AbsolutePath, "^/onvif/subscription/([^/]+)$");
+            // each service answers at its own address (its XAddr in GetServices) only
+            string at;
+            lock (_camera.Gate) at = (string)_camera.Section(operation.Name.Namespace)?.Attribute("path");
+            if (!subscription.Success && at != null && at != context.Request.Url.AbsolutePath)
+                return name + " " + Reply(context, header, operation, Fault.NotSupported(name + " at " + context.Request.Url.AbsolutePath));
             try
             {
                 var answer = _camera.Handle(operation, subscription.Success ? subscription.Groups[1].Value : null);

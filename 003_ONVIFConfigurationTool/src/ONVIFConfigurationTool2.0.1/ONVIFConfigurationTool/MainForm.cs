@@ -614,7 +614,7 @@ namespace ONVIFConfigurationTool
         {
             DeviceListItem selecteditem = null;
             DeviceInfo deviceinfo = null;
-            ONVIFBinding binding = GetONVIFBinding(deviceinfo);
+            ONVIFBinding binding = null;
 
             MethodInvoker method = delegate
             {
@@ -636,6 +636,7 @@ namespace ONVIFConfigurationTool
                     deviceinfo = GetDeviceInfoFromEndpointReference(selecteditem.EndpointReference);
                 }
 
+                binding = GetONVIFBinding(deviceinfo);
                 return;
             };
 

@@ -231,8 +231,10 @@ namespace ONVIFConfigurationTool
 				System.Net.NetworkInformation.NetworkInterface[] niclist = System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces();
 				foreach (System.Net.NetworkInformation.NetworkInterface tempnic in niclist)
 				{
-					if (tempnic.NetworkInterfaceType != NetworkInterfaceType.Loopback &&
-						tempnic.OperationalStatus == OperationalStatus.Up)
+					//プローブの送信先アドレス指定時はループバックも選択可
+					if ((tempnic.NetworkInterfaceType != NetworkInterfaceType.Loopback &&
+						tempnic.OperationalStatus == OperationalStatus.Up) ||
+						(tempnic.NetworkInterfaceType == NetworkInterfaceType.Loopback && !string.IsNullOrEmpty(GlobalSettings.AppConfig.ProbeAddress)))
 					{
 						IPInterfaceProperties ipprop = tempnic.GetIPProperties();
 						if (ipprop != null)

@@ -461,7 +461,7 @@ namespace ONVIFConfigurationTool
 
                     ONVIFBinding binding = GetONVIFBinding(deviceinfo);
 
-                    PTZIO ptzclient = new PTZIO(binding, new EndpointAddress(deviceinfo.MediaServiceURI));
+                    PTZIO ptzclient = new PTZIO(binding, new EndpointAddress(deviceinfo.PTZServiceURI));
 
                     try
                     {

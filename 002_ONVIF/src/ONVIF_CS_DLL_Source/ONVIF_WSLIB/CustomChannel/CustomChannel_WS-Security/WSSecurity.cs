@@ -295,6 +295,9 @@ namespace ONVIF_WSLIB.CustomChannel.WS_Security
         public Message Request(Message message, TimeSpan timeout)
         {
             WSLIB_Log.DebugLog("Request :" + _outputtext);
+            // Mono: UIスレッドから同期で呼ばれると HttpWebRequest 内部の継続が UIスレッドに戻され、応答が届いてもタイムアウトまで止まる
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             Message reply = null;
             try
             {
@@ -316,6 +319,10 @@ namespace ONVIF_WSLIB.CustomChannel.WS_Security
                 FaultException fault = ReadFault(Encoding.UTF8.GetString(data));
                 if (fault == null) throw;
                 throw fault;
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
             }
             return CheckFault(WriteLog(reply, false));
         }
