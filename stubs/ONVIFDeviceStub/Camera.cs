@@ -79,7 +79,6 @@ namespace ONVIFDeviceStub
             { "trc:GetRecordingConfiguration", "RecordingConfiguration=RecordingItem[RecordingToken]/tt:Configuration" },
             { "trc:GetTrackConfiguration", "TrackConfiguration=RecordingItem[RecordingToken]/tt:Tracks/tt:Track[TrackToken]/tt:Configuration" },
             { "trc:GetRecordingJobConfiguration", "JobConfiguration=JobItem[JobToken]/tt:JobConfiguration" },
-            { "tse:GetRecordingSummary", "Summary" },
             { "tse:GetRecordingInformation", "RecordingInformation=tt:RecordingInformation[RecordingToken]" },
             { "tse:GetMediaAttributes", "MediaAttributes=tt:MediaAttributes[RecordingTokens=RecordingToken]" },
             { "trp:GetReplayConfiguration", "Configuration" },
@@ -477,6 +476,12 @@ namespace ONVIFDeviceStub
                     Events.Synchronize(subscription, Properties().ToList());
                     return Response(req);
 
+                case "tse:GetRecordingSummary":
+                    var infos = section.Elements(tt + "RecordingInformation").ToList();
+                    return Response(req, new XElement(ns + "Summary",
+                        new XElement(tt + "DataFrom", infos.Select(i => (string)i.Element(tt + "EarliestRecording")).Min()),
+                        new XElement(tt + "DataUntil", infos.Select(i => (string)i.Element(tt + "LatestRecording")).Max()),
+                        new XElement(tt + "NumberRecordings", infos.Count)));
                 case "tse:FindRecordings":
                     string searchToken = "Search_" + (++_serial);
                     _searches[searchToken] = new XElement(req);
