@@ -192,12 +192,15 @@ namespace ONVIF.Tests
             return text == null ? null : (string)text.GetValue(box);
         }
 
-        /// <summary>Clicks the dialog's button with that caption and waits until the dialog has closed.</summary>
+        /// <summary>
+        /// Clicks the dialog's button with that caption and waits until its ShowDialog has returned (Mono destroys the
+        /// handle then; a dialog only hidden is still in its modal loop), so what the caller does next has run.
+        /// </summary>
         public void Press(Form dialog, string caption)
         {
             Button b = Do(() => All(dialog).OfType<Button>().First(c => c.Text == caption && c.Visible));
             Post(() => b.PerformClick());
-            WaitFor(() => !dialog.Visible, "the dialog to close");
+            WaitFor(() => !dialog.Visible && !dialog.IsHandleCreated, "the dialog to close");
         }
 
         /// <summary>Waits for a message box, presses its button and returns the message.</summary>
