@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.Threading;
 using ONVIF_WSLIB.CustomChannel.WS_Security;
 using ONVIF_WSLIB.ONVIF;
 
@@ -32,10 +33,24 @@ namespace ONVIF.Tests
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
             });
-            string line;
-            while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("ready ")) { }
-            if (line == null) throw new InvalidOperationException("the stand-in did not start");
-            new System.Threading.Thread(() => process.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            ManualResetEvent readyOrEnded = new ManualResetEvent(false);
+            bool ready = false;
+            new Thread(() =>
+            {
+                string line;
+                while ((line = process.StandardOutput.ReadLine()) != null)
+                    if (line.StartsWith("ready "))
+                    {
+                        ready = true;
+                        readyOrEnded.Set();
+                    }
+                readyOrEnded.Set();
+            }) { IsBackground = true }.Start();
+            if (!readyOrEnded.WaitOne(Tool.Timeout) || !ready)
+            {
+                Dispose();
+                throw new InvalidOperationException("the stand-in did not start");
+            }
         }
 
         static int FreePort()
