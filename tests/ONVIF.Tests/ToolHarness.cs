@@ -104,10 +104,15 @@ namespace ONVIF.Tests
             return Path.Combine(Application.StartupPath, file);
         }
 
-        /// <summary>Runs f on the UI thread and returns its result.</summary>
+        /// <summary>Runs f on the UI thread and returns its result; fails if the UI thread does not take it in time.</summary>
         public T Do<T>(Func<T> f)
         {
-            return (T)Form.Invoke(f);
+            if (!Form.InvokeRequired)
+                return f();
+            IAsyncResult call = Form.BeginInvoke(f);
+            if (!call.AsyncWaitHandle.WaitOne(Timeout))
+                throw new TimeoutException("the tool's UI thread is blocked", error);
+            return (T)Form.EndInvoke(call);
         }
 
         public void Do(Action a)
