@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using ONVIF.MediaService;
 using ONVIF.ONVIF_Schema;
 using ONVIF.PTZ;
 using ONVIF.WS_Notification;
@@ -48,11 +47,6 @@ namespace ONVIF.Tests
             tool.WaitFor(() => tool.Text("comboBoxExt_" + configuration + "Configuration") == name, "the new name in the main window");
         }
 
-        static MediaClient Media(StandIn device)
-        {
-            return new MediaClient(StandIn.Binding(), device.Address("media_service"));
-        }
-
         [Fact]
         public void VideoSourceDialogShowsItsSourceAndWritesTheName()
         {
@@ -64,7 +58,7 @@ namespace ONVIF.Tests
                 Assert.Equal(new[] { "VideoSource : VideoSource_1", "Framerate : 30", "Resolution : 1920x1080", "Imaging : (None)" }, Tree(tool, edit, "treeView_VideoSource"));
                 Assert.Equal("(0, 0, 1920, 1080)", tool.Do(() => tool.Get<TextBox>(edit, "textBoxExt_Bounds").Text));
                 Rename(tool, edit, "VideoSource", "Front");
-                Assert.Equal("Front", Media(device).GetVideoSourceConfiguration("VideoSourceConfig_1").Name);
+                Assert.Equal("Front", device.Media().GetVideoSourceConfiguration("VideoSourceConfig_1").Name);
             }
         }
 
@@ -109,7 +103,7 @@ namespace ONVIF.Tests
                 Form edit = Edit(tool, "AudioSource");
                 Assert.Equal(new[] { "AudioSource : AudioSource_1", "Channels : 1" }, Tree(tool, edit, "treeView_AudioSource"));
                 Rename(tool, edit, "AudioSource", "Microphone");
-                Assert.Equal("Microphone", Media(device).GetAudioSourceConfiguration("AudioSourceConfig_1").Name);
+                Assert.Equal("Microphone", device.Media().GetAudioSourceConfiguration("AudioSourceConfig_1").Name);
             }
         }
 
@@ -133,7 +127,7 @@ namespace ONVIF.Tests
                     tool.Get<ComboBox>(edit, "comboBoxExt_SampleRate").SelectedIndex = 2;
                 });
                 tool.Press(edit, "Update");
-                AudioEncoderConfiguration conf = Media(device).GetAudioEncoderConfiguration("AudioEncoderConfig_1");
+                AudioEncoderConfiguration conf = device.Media().GetAudioEncoderConfiguration("AudioEncoderConfig_1");
                 Assert.Equal(AudioEncoding.AAC, conf.Encoding);
                 Assert.Equal(new[] { 128, 48 }, new[] { conf.Bitrate, conf.SampleRate });
             }
@@ -152,7 +146,7 @@ namespace ONVIF.Tests
                 Assert.Equal(new[] { "AudioOutput : AudioOutput_1" }, Tree(tool, edit, "treeView_AudioOutput"));
                 tool.Do(() => level.Value = 80);
                 tool.Press(edit, "Update");
-                Assert.Equal(80, Media(device).GetAudioOutputConfiguration("AudioOutputConfig_1").OutputLevel);
+                Assert.Equal(80, device.Media().GetAudioOutputConfiguration("AudioOutputConfig_1").OutputLevel);
             }
         }
 
@@ -166,7 +160,7 @@ namespace ONVIF.Tests
                 Form edit = Edit(tool, "AudioDecoder");
                 Assert.Equal("AudioDecoderConfig_1", tool.Do(() => tool.Get<TextBox>(edit, "textBoxExt_token").Text));
                 Rename(tool, edit, "AudioDecoder", "Speaker");
-                Assert.Equal("Speaker", Media(device).GetAudioDecoderConfiguration("AudioDecoderConfig_1").Name);
+                Assert.Equal("Speaker", device.Media().GetAudioDecoderConfiguration("AudioDecoderConfig_1").Name);
             }
         }
 
@@ -183,7 +177,7 @@ namespace ONVIF.Tests
                 Assert.Equal("tns1:VideoSource/MotionAlarm", tool.Do(() => topic.Text));
                 tool.Do(() => topic.SelectedItem = "tns1:Device/Trigger/Relay");
                 tool.Press(edit, "Update");
-                TopicExpressionType expression = Media(device).GetMetadataConfiguration("MetadataConfig_1").Events.Filter.TopicExpression;
+                TopicExpressionType expression = device.Media().GetMetadataConfiguration("MetadataConfig_1").Events.Filter.TopicExpression;
                 Assert.Equal("tns1:Device/Trigger/Relay", expression.Expression);
                 Assert.Equal("http://www.onvif.org/ver10/tev/topicExpression/ConcreteSet", expression.Dialect);
             }

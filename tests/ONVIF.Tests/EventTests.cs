@@ -102,7 +102,7 @@ namespace ONVIF.Tests
             using (NVCEventConsumer consumer = Consumer(device))
             {
                 consumer.CreatePullPointSubscription(new CreatePullPointSubscription { InitialTerminationTime = "PT1M" });
-                MediaClient media = new MediaClient(StandIn.Binding(), device.Address("media_service"));
+                MediaClient media = device.Media();
                 VideoEncoderConfiguration encoder = media.GetVideoEncoderConfiguration("VideoEncoderConfig_1");
                 encoder.Name = "Renamed";
                 media.SetVideoEncoderConfiguration(encoder, true);

@@ -18,7 +18,7 @@ namespace ONVIF.Tests
         {
             using (StandIn device = new StandIn())
             {
-                Profile[] profiles = new MediaClient(StandIn.Binding(), device.Address("media_service")).GetProfiles();
+                Profile[] profiles = device.Media().GetProfiles();
                 Assert.Equal(new[] { "Profile_1", "Profile_2", "Profile_3" }, profiles.Select(p => p.token));
                 Profile main = profiles[0];
                 Assert.Equal("MainStream", main.Name);
@@ -51,7 +51,7 @@ namespace ONVIF.Tests
         {
             using (StandIn device = new StandIn())
             {
-                MediaClient client = new MediaClient(StandIn.Binding(), device.Address("media_service"));
+                MediaClient client = device.Media();
                 Func<Profile> made = () => client.GetProfiles().SingleOrDefault(p => p.token == "Made");
                 Assert.Equal("Made", client.CreateProfile("Created", "Made").token);
                 Assert.Equal("Created", made().Name);
@@ -83,7 +83,7 @@ namespace ONVIF.Tests
         {
             using (StandIn device = new StandIn())
             {
-                MediaClient client = new MediaClient(StandIn.Binding(), device.Address("media_service"));
+                MediaClient client = device.Media();
                 VideoEncoderConfiguration conf = client.GetVideoEncoderConfigurations().Single(c => c.token == "VideoEncoderConfig_2");
                 conf.Resolution = new VideoResolution { Width = 320, Height = 240 };
                 conf.Quality = 7;
@@ -105,7 +105,7 @@ namespace ONVIF.Tests
         {
             using (StandIn device = new StandIn())
             {
-                MediaClient client = new MediaClient(StandIn.Binding(), device.Address("media_service"));
+                MediaClient client = device.Media();
                 StreamSetup setup = new StreamSetup();
                 setup.Stream = StreamType.RTPUnicast;
                 setup.Transport = new Transport();

@@ -2,7 +2,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ONVIF.MediaService;
 using ONVIF.ONVIF_Schema;
 using Xunit;
 
@@ -19,11 +18,6 @@ namespace ONVIF.Tests
             tool.AddDevice(device.Url("device_service"));
             tool.WaitForDevice();
             return tool;
-        }
-
-        static MediaClient Media(StandIn device)
-        {
-            return new MediaClient(StandIn.Binding(), device.Address("media_service"));
         }
 
         static string[] Profiles(Tool tool)
@@ -97,7 +91,7 @@ namespace ONVIF.Tests
                 Assert.Empty(PinkRows(tool));
                 Assert.Equal("SubStream", tool.Text("comboBoxExt_SelectProfile"));
                 Assert.Equal("H264_720p", tool.Text("comboBoxExt_VideoEncoderConfiguration"));
-                Profile sent = Media(device).GetProfile("Profile_2");
+                Profile sent = device.Media().GetProfile("Profile_2");
                 Assert.Equal("VideoEncoderConfig_3", sent.VideoEncoderConfiguration.token);
                 Assert.Null(sent.AudioEncoderConfiguration);
                 Assert.Equal("VideoSourceConfig_1", sent.VideoSourceConfiguration.token);
@@ -120,7 +114,7 @@ namespace ONVIF.Tests
                 Assert.Equal("H264_1080p", tool.Text("comboBoxExt_VideoEncoderConfiguration"));
                 Assert.Empty(RedRows(tool));
                 Assert.Empty(PinkRows(tool));
-                Assert.Equal("VideoEncoderConfig_1", Media(device).GetProfile("Profile_1").VideoEncoderConfiguration.token);
+                Assert.Equal("VideoEncoderConfig_1", device.Media().GetProfile("Profile_1").VideoEncoderConfiguration.token);
             }
         }
 
@@ -142,7 +136,7 @@ namespace ONVIF.Tests
                 Assert.Equal(new[] { "MainStream", "SubStream", "SecondCamera", "Night" }, Profiles(tool));
                 Assert.Equal("Night", tool.Text("comboBoxExt_SelectProfile"));
                 Assert.Equal("Profile : Night", tool.Do(() => tool.Get<TreeView>("treeView_ProfileSettings").Nodes[0].Text));
-                Assert.Equal("Night", Media(device).GetProfile("Night_1").Name);
+                Assert.Equal("Night", device.Media().GetProfile("Night_1").Name);
             }
         }
 
@@ -158,13 +152,13 @@ namespace ONVIF.Tests
                 tool.WaitFor(() => Profiles(tool).Length == 2, "the profile gone from the list");
                 Assert.Equal(new[] { "MainStream", "SecondCamera" }, Profiles(tool));
                 Assert.Equal("SecondCamera", tool.Text("comboBoxExt_SelectProfile"));
-                Assert.Equal(new[] { "Profile_1", "Profile_3" }, Media(device).GetProfiles().Select(p => p.token));
+                Assert.Equal(new[] { "Profile_1", "Profile_3" }, device.Media().GetProfiles().Select(p => p.token));
 
                 tool.Do(() => tool.Get<ComboBox>("comboBoxExt_SelectProfile").SelectedIndex = 0);
                 tool.Click("button_DeleteProfile");
                 Assert.Equal("Cannot delete fixed media profile.", tool.Answer("OK"));
                 Assert.Equal(new[] { "MainStream", "SecondCamera" }, Profiles(tool));
-                Assert.Equal(new[] { "Profile_1", "Profile_3" }, Media(device).GetProfiles().Select(p => p.token));
+                Assert.Equal(new[] { "Profile_1", "Profile_3" }, device.Media().GetProfiles().Select(p => p.token));
             }
         }
     }

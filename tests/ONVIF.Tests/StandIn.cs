@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using System.Threading;
+using ONVIF.MediaService;
 using ONVIF_WSLIB.CustomChannel.WS_Security;
 using ONVIF_WSLIB.ONVIF;
 
@@ -18,14 +19,13 @@ namespace ONVIF.Tests
         readonly Process process;
 
         public int HttpPort { get; private set; }
-        public int DiscoveryPort { get; private set; }
 
         public StandIn(string user = null, string password = null, int discoveryPort = 0)
         {
             HttpPort = FreePort();
-            DiscoveryPort = discoveryPort != 0 ? discoveryPort : FreePort();
+            if (discoveryPort == 0) discoveryPort = FreePort();
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ONVIFDeviceStub.exe");
-            string args = "\"" + exe + "\" --http-port " + HttpPort + " --discovery-port " + DiscoveryPort;
+            string args = "\"" + exe + "\" --http-port " + HttpPort + " --discovery-port " + discoveryPort;
             if (user != null) args += " --user " + user + " --password " + password;
             process = Process.Start(new ProcessStartInfo("mono", args)
             {
@@ -70,6 +70,12 @@ namespace ONVIF.Tests
         public EndpointAddress Address(string service)
         {
             return new EndpointAddress(Url(service));
+        }
+
+        /// <summary>A media client of the stand-in, without credentials.</summary>
+        public MediaClient Media()
+        {
+            return new MediaClient(Binding(), Address("media_service"));
         }
 
         /// <summary>An ONVIFBinding as the tool sets it up, with HTTP Digest or WS-Security credentials when given.</summary>
