@@ -424,9 +424,9 @@ namespace ONVIF_WSLIB.ONVIF.EventService
                     {
                         Uri notifyuri = new Uri(uri);
                         UriBuilder notifyuribuilder = new UriBuilder(uri);
-                        notifyuribuilder.Scheme = "http";
+                        notifyuribuilder.Scheme = (string.Compare(notifyuri.Scheme, "https") == 0) ? "https" : "http";
 
-                        if (notifyuri.IsDefaultPort)
+                        if (notifyuri.IsDefaultPort && string.Compare(notifyuri.Scheme, "https") != 0)
                         {
                             notifyuribuilder.Port = 80;
                         }
