@@ -103,7 +103,7 @@ namespace ONVIF_WSLIB.MTOM
         public IAsyncResult BeginTryReceive(TimeSpan timeout, AsyncCallback callback, object state)
         {
             WSLIB_Log.DebugLog("BeginTryReceive :" + _outputtext);
-            return InnerChannel.BeginReceive(timeout, callback, state);
+            return InnerChannel.BeginTryReceive(timeout, callback, state);
         }
 
         public IAsyncResult BeginWaitForMessage(TimeSpan timeout, AsyncCallback callback, object state)
