@@ -311,7 +311,7 @@ namespace ONVIF_WSLIB {
         /// SCDL のメッセージの取り扱い
         /// 
         /// </summary>
-        SCDL = 262144,
+        SCDL = 4194304,
     }
     
     /// <summary>
