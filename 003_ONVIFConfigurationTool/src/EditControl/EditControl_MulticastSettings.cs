@@ -129,7 +129,7 @@ namespace ONVIFConfigurationTool.Common
             // 
             this.numericUpDown_TTL.Location = new System.Drawing.Point(283, 119);
             this.numericUpDown_TTL.Maximum = new decimal(new int[] {
-            254,
+            255,
             0,
             0,
             0});
