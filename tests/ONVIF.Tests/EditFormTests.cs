@@ -202,5 +202,24 @@ namespace ONVIF.Tests
                 Assert.Equal(-0.5f, conf.PanTiltLimits.Range.XRange.Min);
             }
         }
+
+        [Fact]
+        public void PTZDialogSendsNoLimitsForAConfigurationWithout()
+        {
+            using (StandIn device = new StandIn())
+            using (Tool tool = Tool.Start())
+            {
+                PTZClient ptz = new PTZClient(StandIn.Binding(), device.Address("ptz_service"));
+                PTZConfiguration conf = ptz.GetConfigurations().Single();
+                conf.PanTiltLimits = null;
+                conf.ZoomLimits = null;
+                ptz.SetConfiguration(conf, true);
+                Load(tool, device);
+                tool.Press(Edit(tool, "PTZ"), "Update");
+                conf = ptz.GetConfigurations().Single();
+                Assert.Null(conf.PanTiltLimits);
+                Assert.Null(conf.ZoomLimits);
+            }
+        }
     }
 }

@@ -584,7 +584,14 @@ namespace ONVIFConfigurationTool
       }
       else
       {
-        bRet = true;
+        if(string.IsNullOrEmpty(textBoxExt_PanTiltSpace.Text) == true)
+        {
+          newconf.PanTiltLimits = null;
+        }
+        else
+        {
+          bRet = true;
+        }
       }
 
       newconf.ZoomLimits                              = new ONVIF.ONVIF_Schema.ZoomLimits();
@@ -625,7 +632,14 @@ namespace ONVIFConfigurationTool
       }
       else
       {
-        bRet = true;
+        if(string.IsNullOrEmpty(textBoxExt_ZoomSpace.Text) == true)
+        {
+          newconf.ZoomLimits = null;
+        }
+        else
+        {
+          bRet = true;
+        }
       }
 
       return bRet;
