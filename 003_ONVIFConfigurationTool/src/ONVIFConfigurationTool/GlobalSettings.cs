@@ -82,7 +82,7 @@ namespace ONVIFConfigurationTool
 
                     //デシリアライズする
                     XmlSerializer _serializer = new XmlSerializer(typeof(AppConfig));
-                    using (FileStream _fs = new FileStream(_strFilename, FileMode.Open))
+                    using (FileStream _fs = new FileStream(_strFilename, FileMode.Open, FileAccess.Read))
                     {
                         _tmp = (AppConfig)_serializer.Deserialize(_fs);
                         _fs.Close();
