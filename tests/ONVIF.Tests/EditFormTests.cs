@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using ONVIF.MediaService;
 using ONVIF.ONVIF_Schema;
 using ONVIF.PTZ;
 using ONVIF.WS_Notification;
@@ -90,6 +91,24 @@ namespace ONVIF.Tests
                 Assert.Equal("1280x720", tool.Do(() => tool.Get<ComboBox>(edit, "comboBoxExt_Resolution").Text));
                 Assert.Equal(new[] { 60m, 50100m }, tool.Do(() => new[] { tool.Get<NumericUpDown>(edit, "numericUpDown_GovLengthH264").Value, tool.Get<NumericUpDown>(edit, "numericUpDown_Port").Value }));
                 tool.Press(edit, "Cancel");
+            }
+        }
+
+        [Fact]
+        public void VideoEncoderDialogWritesNothingUnchangedForAJpegBitrateOrAMulticastTTLOf255()
+        {
+            using (StandIn device = new StandIn())
+            using (Tool tool = Tool.Start())
+            {
+                MediaClient media = device.Media();
+                VideoEncoderConfiguration jpeg = media.GetVideoEncoderConfiguration("VideoEncoderConfig_2");
+                jpeg.Multicast.TTL = 255;
+                media.SetVideoEncoderConfiguration(jpeg, true);
+                media.AddVideoEncoderConfiguration("Profile_1", "VideoEncoderConfig_2");
+                Load(tool, device);
+                tool.Press(Edit(tool, "VideoEncoder"), "Update");
+                jpeg = media.GetVideoEncoderConfiguration("VideoEncoderConfig_2");
+                Assert.Equal(new[] { 2048, 255 }, new[] { jpeg.RateControl.BitrateLimit, jpeg.Multicast.TTL });
             }
         }
 

@@ -260,7 +260,8 @@ namespace ONVIFConfigurationTool {
                 numericUpDown_EncodingInterval.Minimum = (decimal)opt.EncodingIntervalRange.Min;
                 numericUpDown_EncodingInterval.Maximum = (decimal)opt.EncodingIntervalRange.Max;
                 numericUpDown_BitrateLimit.Minimum = (decimal)DEFAULT_JPEG_BITRATE_MIN;
-                numericUpDown_BitrateLimit.Maximum = (decimal)DEFAULT_JPEG_BITRATE_MAX;
+                VideoRateControl rc = _selectedVideoEncoderConfiguration.VideoEncoderConfiguration.RateControl;
+                numericUpDown_BitrateLimit.Maximum = (decimal)((null != rc) ? Math.Max(DEFAULT_JPEG_BITRATE_MAX, rc.BitrateLimit) : DEFAULT_JPEG_BITRATE_MAX);
             }
         }
         /// <summary>
