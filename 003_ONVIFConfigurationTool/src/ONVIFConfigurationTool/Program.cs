@@ -24,6 +24,8 @@ namespace ONVIFConfigurationTool
 
         public static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
+            MessageBox.Show(e.Exception.ToString(), "uncaught exceptions");
+            System.Windows.Forms.Application.Exit();
         }
 
         public static void Application_UnhandledException(object sender, UnhandledExceptionEventArgs e)
