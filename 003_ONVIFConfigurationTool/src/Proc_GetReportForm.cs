@@ -1102,8 +1102,11 @@ namespace ONVIFConfigurationTool
                         fileStream.Close();
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    // write error log ( write dump )
+                    ExceptionMgr.WriteLogWSException(ex);
+                    isFailed = true;
                 }
             }
 

@@ -89,6 +89,13 @@ namespace ONVIF.Tests
                 Assert.Contains("already exists. Do you want to overwrite it?", tool.Answer("OK"));
                 tool.WaitFor(() => new FileInfo(path).Length > 5 && !Reporting(), "the report over the existing file");
                 Assert.Equal("SI-Cam-100", XDocument.Load(path).Root.Element("Model").Value);
+
+                // a file that can't be written: the tool says that the report failed
+                tool.Click("button_GetReport");
+                SaveAs(tool, "/proc/report.xml");
+                tool.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => Tool.Message(f) != null), "a message over the progress form");
+                Assert.Equal("Failed to communicate with the selected device.", tool.Answer("OK"));
+                tool.WaitFor(() => !Reporting(), "the failed report");
             }
             Directory.Delete(Path.GetDirectoryName(path), true);
         }
