@@ -36,7 +36,7 @@ namespace ONVIF_WSLIB.ONVIF
                 XmlSerializer logsettingserializer = new XmlSerializer(typeof(WSLIB_LogSettings));
                 try
                 {
-                    using (System.IO.FileStream filestream = new System.IO.FileStream(logsettingpath, System.IO.FileMode.Open))
+                    using (System.IO.FileStream filestream = new System.IO.FileStream(logsettingpath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                     {
                         WSLIB_LogSettings logsetting = (WSLIB_LogSettings)logsettingserializer.Deserialize(filestream);
                         if (logsetting != null) WSLIB_Log.LogSettings = logsetting;
