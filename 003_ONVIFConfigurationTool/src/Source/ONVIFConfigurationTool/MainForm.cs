@@ -20,8 +20,8 @@ namespace ONVIFConfigurationTool
         /// </summary>
         public event ProgressBarUpdateMarqueeEventHandler ProgressBarUpdateMarqueeEvent
         {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { _progressBarUpdateMarqueeEvent += value; }
+            remove { _progressBarUpdateMarqueeEvent -= value; }
         }
         /// <summary>
         /// プログレスバー更新イベントハンドラ発行
@@ -29,9 +29,9 @@ namespace ONVIFConfigurationTool
         /// <param name="isMarquee">マーキー設定</param>
         private void OnProgressBarUpdateMarqueeEvent(bool isMarquee)
         {
-            if (aw != null)
+            if (_progressBarUpdateMarqueeEvent != null)
             {
-                aw(isMarquee);
+                _progressBarUpdateMarqueeEvent(isMarquee);
             }
         }
 
@@ -40,8 +40,8 @@ namespace ONVIFConfigurationTool
         /// </summary>
         public event SnapShotImageUpdatedEventHandler SnapShotImageUpdatedEvent
         {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { _snapShotImageUpdatedEvent += value; }
+            remove { _snapShotImageUpdatedEvent -= value; }
         }
         /// <summary>
         /// 静止画更新イベントハンドラ発行
@@ -49,9 +49,9 @@ namespace ONVIFConfigurationTool
         /// <param name="imageLocation">静止画ファイルパス</param>
         private void OnSnapShotImageUpdated(string imageLocation)
         {
-            if (ax != null)
+            if (_snapShotImageUpdatedEvent != null)
             {
-                ax(imageLocation);
+                _snapShotImageUpdatedEvent(imageLocation);
             }
         }
 
@@ -60,8 +60,8 @@ namespace ONVIFConfigurationTool
         /// </summary>
         public event LogEventHandler LogEvent
         {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { _logEvent += value; }
+            remove { _logEvent -= value; }
         }
         /// <summary>
         /// ログ出力イベントハンドラ発行
@@ -69,9 +69,9 @@ namespace ONVIFConfigurationTool
         /// <param name="logmsg">ログメッセージ</param>
         private void OnLogEvent(string logmsg)
         {
-            if (ay != null)
+            if (_logEvent != null)
             {
-                ay(logmsg,false);
+                _logEvent(logmsg,false);
             }
         }
 
@@ -80,17 +80,17 @@ namespace ONVIFConfigurationTool
         /// </summary>
         public event UpdateSnapshotAndStreamURIEventHandler UpdateSnapshotAndStreamURIEvent
         {
-            add { az += value; }
-            remove { az -= value; }
+            add { _updateSnapshotAndStreamURIEvent += value; }
+            remove { _updateSnapshotAndStreamURIEvent -= value; }
         }
         /// <summary>
         /// URL/SnapShot更新イベントハンドラ発行
         /// </summary>
         private void OnUpdateSnapshotAndStreamURIEvent()
         {
-            if (az != null)
+            if (_updateSnapshotAndStreamURIEvent != null)
             {
-                az();
+                _updateSnapshotAndStreamURIEvent();
             }
         }
 

@@ -35,10 +35,10 @@ namespace ONVIFConfigurationTool
         private uint _manualDeviceNum;
         private DeviceListItem _cachedDeviceListItem;
         private uint _deviceno = 0;
-        private ProgressBarUpdateMarqueeEventHandler aw;
-        private SnapShotImageUpdatedEventHandler ax;
-        private LogEventHandler ay;
-        private UpdateSnapshotAndStreamURIEventHandler az;
+        private ProgressBarUpdateMarqueeEventHandler _progressBarUpdateMarqueeEvent;
+        private SnapShotImageUpdatedEventHandler _snapShotImageUpdatedEvent;
+        private LogEventHandler _logEvent;
+        private UpdateSnapshotAndStreamURIEventHandler _updateSnapshotAndStreamURIEvent;
         #endregion
     }
 }
