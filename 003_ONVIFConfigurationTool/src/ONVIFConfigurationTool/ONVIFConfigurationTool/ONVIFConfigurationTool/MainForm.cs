@@ -4,15 +4,10 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using ONVIF_WSLIB.ONVIF;
 using ONVIF.DeviceService;
-using DeviceIO = ONVIF.DeviceService.DeviceClient;
 using ONVIF.MediaService;
-using MediaIO = ONVIF.MediaService.MediaClient;
 using ONVIF.ImagingService;
-using ImagingIO = ONVIF.ImagingService.ImagingPortClient;
 using ONVIF.PTZ;
-using PTZIO = ONVIF.PTZ.PTZClient;
 using ONVIF.EventService;
-using EventIO = ONVIF.EventService.EventPortTypeClient;
 using ONVIF.ONVIF_Schema;
 using ONVIFConfigurationTool.Common;
 namespace ONVIFConfigurationTool
@@ -64,7 +59,7 @@ namespace ONVIFConfigurationTool
 
                     ONVIFBinding binding = GetONVIFBinding(deviceinfo);
 
-                    MediaIO mediaclient = new MediaIO(binding, new EndpointAddress(deviceinfo.MediaServiceURI));
+                    MediaClient mediaclient = new MediaClient(binding, new EndpointAddress(deviceinfo.MediaServiceURI));
 
                     try
                     {
@@ -191,7 +186,7 @@ namespace ONVIFConfigurationTool
 
                     ONVIFBinding binding = GetONVIFBinding(deviceinfo);
 
-                    MediaIO mediaclient = new MediaIO(binding, new EndpointAddress(deviceinfo.MediaServiceURI));
+                    MediaClient mediaclient = new MediaClient(binding, new EndpointAddress(deviceinfo.MediaServiceURI));
 
                     try
                     {
@@ -318,7 +313,7 @@ namespace ONVIFConfigurationTool
 
                     ONVIFBinding mediabinding = GetONVIFBinding(deviceinfo);
 
-                    MediaIO mediaclient = new MediaIO(mediabinding, new EndpointAddress(deviceinfo.MediaServiceURI));
+                    MediaClient mediaclient = new MediaClient(mediabinding, new EndpointAddress(deviceinfo.MediaServiceURI));
 
                     try
                     {
@@ -334,7 +329,7 @@ namespace ONVIFConfigurationTool
                     ONVIFBinding eventbinding = GetONVIFBinding(deviceinfo);
                     eventbinding.MessageVersion = System.ServiceModel.Channels.MessageVersion.Soap12WSAddressing10;
 
-                    EventIO eventclient = new EventIO(eventbinding, new EndpointAddress(deviceinfo.EventServiceURI));
+                    EventPortTypeClient eventclient = new EventPortTypeClient(eventbinding, new EndpointAddress(deviceinfo.EventServiceURI));
                     try
                     {
                         deviceinfo.EventProperties = eventclient.GetEventProperties(new GetEventProperties());
@@ -461,7 +456,7 @@ namespace ONVIFConfigurationTool
 
                     ONVIFBinding binding = GetONVIFBinding(deviceinfo);
 
-                    PTZIO ptzclient = new PTZIO(binding, new EndpointAddress(deviceinfo.PTZServiceURI));
+                    PTZClient ptzclient = new PTZClient(binding, new EndpointAddress(deviceinfo.PTZServiceURI));
 
                     try
                     {
@@ -552,7 +547,7 @@ namespace ONVIFConfigurationTool
         {
             ProfileItem selectedProfile = null;
             DeviceInfo deviceinfo = null;
-            MediaIO mediaclient = null;
+            MediaClient mediaclient = null;
 
             do
             {
@@ -574,7 +569,7 @@ namespace ONVIFConfigurationTool
 
                     ONVIFBinding mediabinding = GetONVIFBinding(deviceinfo);
 
-                    mediaclient = new MediaIO(mediabinding, new EndpointAddress(deviceinfo.MediaServiceURI));
+                    mediaclient = new MediaClient(mediabinding, new EndpointAddress(deviceinfo.MediaServiceURI));
                 }
                 catch
                 {
@@ -628,7 +623,7 @@ namespace ONVIFConfigurationTool
         private void DeleteProfile()
         {
             DeviceInfo deviceinfo = null;
-            MediaIO mediaclient = null;
+            MediaClient mediaclient = null;
             ProfileItem selectedProfile = null;
             do
             {
@@ -650,7 +645,7 @@ namespace ONVIFConfigurationTool
 
                     ONVIFBinding binding = GetONVIFBinding(deviceinfo);
 
-                    mediaclient = new MediaIO(binding, new EndpointAddress(deviceinfo.MediaServiceURI));
+                    mediaclient = new MediaClient(binding, new EndpointAddress(deviceinfo.MediaServiceURI));
                 }
                 catch
                 {
@@ -734,7 +729,7 @@ namespace ONVIFConfigurationTool
         {
             DeviceInfo deviceinfo = null;
             ProfileItem selectedProfile = null;
-            MediaIO mediaclient = null;
+            MediaClient mediaclient = null;
             string selecttoken = _editprofile.token;
 
             bool isSucceeded = false;
@@ -760,7 +755,7 @@ namespace ONVIFConfigurationTool
 
                     ONVIFBinding binding = GetONVIFBinding(deviceinfo);
 
-                    mediaclient = new MediaIO(binding, new EndpointAddress(deviceinfo.MediaServiceURI));
+                    mediaclient = new MediaClient(binding, new EndpointAddress(deviceinfo.MediaServiceURI));
                 }
                 catch
                 {
@@ -819,7 +814,7 @@ namespace ONVIFConfigurationTool
             }
         }
 
-        private void UpdateVideoSourceConfiguration(MediaIO mediaclient, DeviceInfo deviceinfo)
+        private void UpdateVideoSourceConfiguration(MediaClient mediaclient, DeviceInfo deviceinfo)
         {
             if (mediaclient == null || _editprofile == null || _originalprofile == null || deviceinfo == null)
                 throw new ArgumentNullException();
@@ -880,7 +875,7 @@ namespace ONVIFConfigurationTool
             }
         }
 
-        private void UpdateVideoEncoderConfiguration(MediaIO mediaclient, DeviceInfo deviceinfo)
+        private void UpdateVideoEncoderConfiguration(MediaClient mediaclient, DeviceInfo deviceinfo)
         {
             if (mediaclient == null || _editprofile == null || _originalprofile == null || deviceinfo == null)
                 throw new ArgumentNullException();
@@ -941,7 +936,7 @@ namespace ONVIFConfigurationTool
             }
         }
 
-        private void UpdateAudioSourceConfiguration(MediaIO mediaclient, DeviceInfo deviceinfo)
+        private void UpdateAudioSourceConfiguration(MediaClient mediaclient, DeviceInfo deviceinfo)
         {
             if (mediaclient == null || _editprofile == null || _originalprofile == null || deviceinfo == null)
                 throw new ArgumentNullException();
@@ -1002,7 +997,7 @@ namespace ONVIFConfigurationTool
             }
         }
 
-        private void UpdateAudioEncoderConfiguration(MediaIO mediaclient, DeviceInfo deviceinfo)
+        private void UpdateAudioEncoderConfiguration(MediaClient mediaclient, DeviceInfo deviceinfo)
         {
             if (mediaclient == null || _editprofile == null || _originalprofile == null || deviceinfo == null)
                 throw new ArgumentNullException();
@@ -1063,7 +1058,7 @@ namespace ONVIFConfigurationTool
             }
         }
 
-        private void UpdateAudioOutputConfiguration(MediaIO mediaclient, DeviceInfo deviceinfo)
+        private void UpdateAudioOutputConfiguration(MediaClient mediaclient, DeviceInfo deviceinfo)
         {
             if (mediaclient == null || _editprofile == null || _originalprofile == null || deviceinfo == null)
                 throw new ArgumentNullException();
