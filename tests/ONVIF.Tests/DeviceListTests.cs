@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ONVIF.Tests
 {
-    /// <summary>The main window's jobs 1-6 (PLAN.md) against the stand-in.</summary>
+    /// <summary>The main window's device list jobs against the stand-in: search, add, remove, sort and select.</summary>
     public class DeviceListTests
     {
         static string[] Rows(Tool tool)

@@ -9,7 +9,7 @@ using Xunit;
 namespace ONVIF.Tests
 {
     /// <summary>
-    /// The main window's jobs 13-20 (PLAN.md): each edit dialog, opened for the selected profile's configuration, reads its
+    /// The main window's edit dialogs: each one, opened for the selected profile's configuration, reads its
     /// options from the stand-in, writes a changed value with its Update button, and the change is seen in the next read.
     /// </summary>
     public class EditFormTests

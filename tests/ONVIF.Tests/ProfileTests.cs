@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ONVIF.Tests
 {
-    /// <summary>The main window's profile jobs 7-12 (PLAN.md) against the stand-in.</summary>
+    /// <summary>The main window's profile jobs against the stand-in.</summary>
     public class ProfileTests
     {
         const string NoProbe = "<AppStartWithProbe>false</AppStartWithProbe>";

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace ONVIF.Tests
 {
-    /// <summary>The main window's jobs 21-24 (PLAN.md): report, log, web page, About box.</summary>
+    /// <summary>The main window's report, log, web page and About box.</summary>
     public class ReportTests
     {
         /// <summary>A new empty folder under the temp folder.</summary>
