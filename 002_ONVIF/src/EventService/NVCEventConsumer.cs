@@ -449,7 +449,7 @@ namespace ONVIF_WSLIB.ONVIF.EventService
                     }
                     else
                     {
-                        onewaynoitfyreciever.TerminateTimeMiliSeconds = double.Parse(new TimeSpan(0, 10, 0).TotalMilliseconds.ToString());
+                        onewaynoitfyreciever.TerminateTimeMiliSeconds = new TimeSpan(0, 10, 0).TotalMilliseconds;
                     }
 
                     _subscribelist.Add(Subscribe1, onewaynoitfyreciever);
