@@ -16,6 +16,12 @@ namespace ONVIF.Tests
     /// <summary>The main window's report, log, web page and About box.</summary>
     public class ReportTests
     {
+        /// <summary>The tool's save dialogs start in the desktop folder; Mono's dialog saves nothing when that folder is missing and the one it last used is gone.</summary>
+        static ReportTests()
+        {
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+        }
+
         /// <summary>A new empty folder under the temp folder.</summary>
         static string Folder()
         {
